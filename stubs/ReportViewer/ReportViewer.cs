@@ -1,8 +1,14 @@
 // Stand-in for Microsoft.Reporting.WinForms (the ReportViewer WinForms control), which no registry here serves.
-// It holds only the members that 報告書 uses; it renders no report layout, and neither prints nor exports.
+// It holds only the members that 報告書 uses; it renders no report layout, and neither prints nor exports:
+// RefreshReport lists, as text, the rows of each data set that the report definition declares, and the parameters.
+using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
+using System.Xml.Linq;
 
 namespace Microsoft.Reporting.WinForms
 {
@@ -47,6 +53,13 @@ namespace Microsoft.Reporting.WinForms
 
 	public class ReportViewer : UserControl
 	{
+		private readonly TextBox text = new TextBox { Multiline = true, ReadOnly = true, WordWrap = false, ScrollBars = ScrollBars.Both, Dock = DockStyle.Fill };
+
+		public ReportViewer()
+		{
+			this.Controls.Add(this.text);
+		}
+
 		public event ExportEventHandler ReportExport;
 		public event ReportPrintEventHandler Print;
 
@@ -59,6 +72,38 @@ namespace Microsoft.Reporting.WinForms
 
 		public void SetDisplayMode(DisplayMode mode) { }
 
-		public void RefreshReport() { }
+		public void RefreshReport()
+		{
+			string name = this.LocalReport.ReportEmbeddedResource;
+			Stream definition = AppDomain.CurrentDomain.GetAssemblies().Where(assembly => !assembly.IsDynamic)
+				.Select(assembly => assembly.GetManifestResourceStream(name)).FirstOrDefault(stream => stream != null);
+			if (definition == null)
+				throw new InvalidOperationException("The report definition '" + name + "' has not been specified or found.");
+
+			XDocument report;
+			using (definition)
+				report = XDocument.Load(definition);
+			var lines = new List<string>();
+			foreach (XElement dataSet in report.Descendants().Where(element => element.Name.LocalName == "DataSet"))
+			{
+				string dataSetName = (string)dataSet.Attribute("Name");
+				ReportDataSource source = this.LocalReport.DataSources.FirstOrDefault(dataSource => dataSource.Name == dataSetName);
+				if (source == null)
+					throw new InvalidOperationException("A data source instance has not been supplied for the data source '" + dataSetName + "'.");
+				var fields = dataSet.Descendants().Where(element => element.Name.LocalName == "Field")
+					.Select(field => new { Name = (string)field.Attribute("Name"), DataField = field.Elements().First(element => element.Name.LocalName == "DataField").Value });
+
+				lines.Add(dataSetName);
+				IEnumerable rows = source.Value is IListSource listSource ? listSource.GetList() : (IEnumerable)source.Value;
+				foreach (object row in rows)
+				{
+					PropertyDescriptorCollection properties = TypeDescriptor.GetProperties(row);
+					lines.Add("  " + string.Join("  ", fields.Select(field => field.Name + "=" + properties[field.DataField]?.GetValue(row))));
+				}
+			}
+			foreach (KeyValuePair<string, string> parameter in this.LocalReport.Parameters)
+				lines.Add(parameter.Key + "=" + parameter.Value);
+			this.text.Text = string.Join("\r\n", lines);
+		}
 	}
 }
