@@ -1,6 +1,7 @@
 // Stand-in for Microsoft.Reporting.WinForms (the ReportViewer WinForms control), which no registry here serves.
 // It holds only the members that 報告書 uses; it renders no report layout, and neither prints nor exports:
-// RefreshReport lists, as text, the rows of each data set that the report definition declares, and the parameters.
+// RefreshReport lists, as text, the rows of each data set that the report definition declares, and the parameters;
+// its toolbar's 印刷 and エクスポート raise Print and ReportExport, and nothing more.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -54,10 +55,17 @@ namespace Microsoft.Reporting.WinForms
 	public class ReportViewer : UserControl
 	{
 		private readonly TextBox text = new TextBox { Multiline = true, ReadOnly = true, WordWrap = false, ScrollBars = ScrollBars.Both, Dock = DockStyle.Fill };
+		private readonly ToolStripButton printButton = new ToolStripButton("印刷");
+		private readonly ToolStripButton exportButton = new ToolStripButton("エクスポート");
 
 		public ReportViewer()
 		{
+			this.printButton.Click += (sender, e) => this.Print?.Invoke(this, new ReportPrintEventArgs());
+			this.exportButton.Click += (sender, e) => this.ReportExport?.Invoke(this, new ReportExportEventArgs());
 			this.Controls.Add(this.text);
+			var toolStrip = new ToolStrip();
+			toolStrip.Items.AddRange(new ToolStripItem[] { this.printButton, this.exportButton });
+			this.Controls.Add(toolStrip);
 		}
 
 		public event ExportEventHandler ReportExport;
@@ -65,7 +73,11 @@ namespace Microsoft.Reporting.WinForms
 
 		public LocalReport LocalReport { get; } = new LocalReport();
 		public bool ShowPageNavigationControls { get; set; }
-		public bool ShowPrintButton { get; set; }
+		public bool ShowPrintButton
+		{
+			get { return this.printButton.Available; }
+			set { this.printButton.Available = value; }
+		}
 		public bool ShowFindControls { get; set; }
 		public bool ShowDocumentMapButton { get; set; }
 		public bool ShowContextMenu { get; set; }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Windows.Forms;
 using Xunit;
 
@@ -5,11 +6,11 @@ using Xunit;
 
 namespace JALROTEC.Tests
 {
-	// モーダルのダイアログ (ファイルダイアログ、メッセージボックス) を既定のボタンで閉じる
+	// モーダルのダイアログ (ファイルダイアログ、メッセージボックス) を既定のボタンで閉じ、その題を記録する
 	internal sealed class Dialogs : System.IDisposable
 	{
 		private readonly Timer timer = new Timer { Interval = 300 };
-		public int Answered;
+		public readonly List<string> Answered = new List<string>();
 
 		public Dialogs()
 		{
@@ -19,7 +20,7 @@ namespace JALROTEC.Tests
 				{
 					if (form.AcceptButton != null)
 					{
-						this.Answered++;
+						this.Answered.Add(form.Text);
 						form.AcceptButton.PerformClick();
 						return;
 					}

@@ -40,7 +40,7 @@ namespace JALROTEC.Tests
 				form.OpenFileDialog1.FileName = file;
 				form.開くToolStripButton.PerformClick();
 
-				Assert.Equal(2, dialogs.Answered);
+				Assert.Equal(2, dialogs.Answered.Count);
 				Assert.Equal(1, form.DataSet1.DataTable2.Rows.Count);
 				Assert.Equal("粘性土", form.DataSet1.DataTable2.Rows[0]["土質"]);
 				Assert.Equal("1.50", form.DataSet1.DataTable2.Rows[0]["深度"]);

@@ -38,5 +38,27 @@ namespace JALROTEC.Tests
 				Assert.Equal(2, shown.Split('\n').Count(line => line.Contains("No=1.5  土質=1.5")));
 			}
 		}
+
+		[Fact]
+		public void ライセンス未認証ではエクスポートも印刷も取り消される()
+		{
+			小さなケースを読み込む();
+			using (var report = new 報告書())
+			using (var dialogs = new Dialogs())
+			{
+				report.Show();
+				bool exportCancelled = false, printCancelled = false;
+				report.ReportViewer1.ReportExport += (sender, e) => exportCancelled = e.Cancel;
+				report.ReportViewer1.Print += (sender, e) => printCancelled = e.Cancel;
+				var buttons = report.ReportViewer1.Controls.OfType<ToolStrip>().Single().Items.Cast<ToolStripItem>();
+
+				buttons.Single(button => button.Text == "エクスポート").PerformClick();
+				buttons.Single(button => button.Text == "印刷").PerformClick();
+
+				Assert.Equal(new[] { "ライセンス認証", "ライセンス認証" }, dialogs.Answered);
+				Assert.True(exportCancelled);
+				Assert.True(printCancelled);
+			}
+		}
 	}
 }
