@@ -22,7 +22,6 @@ namespace JALROTEC.My
                 base(global::Microsoft.VisualBasic.ApplicationServices.AuthenticationMode.Windows)
         {
             this.Startup += this.MyApplication_Startup;
-            this.UnhandledException += this.MyApplication_UnhandledException;
             this.IsSingleInstance = false;
             this.EnableVisualStyles = true;
             this.SaveMySettingsOnExit = true;
