@@ -99,15 +99,12 @@ namespace Microsoft.Reporting.WinForms
 			foreach (XElement dataSet in report.Descendants().Where(element => element.Name.LocalName == "DataSet"))
 			{
 				string dataSetName = (string)dataSet.Attribute("Name");
-				ReportDataSource source = this.LocalReport.DataSources.FirstOrDefault(dataSource => dataSource.Name == dataSetName);
-				if (source == null)
-					throw new InvalidOperationException("A data source instance has not been supplied for the data source '" + dataSetName + "'.");
+				ReportDataSource source = this.LocalReport.DataSources.First(dataSource => dataSource.Name == dataSetName);
 				var fields = dataSet.Descendants().Where(element => element.Name.LocalName == "Field")
 					.Select(field => new { Name = (string)field.Attribute("Name"), DataField = field.Elements().First(element => element.Name.LocalName == "DataField").Value });
 
 				lines.Add(dataSetName);
-				IEnumerable rows = source.Value is IListSource listSource ? listSource.GetList() : (IEnumerable)source.Value;
-				foreach (object row in rows)
+				foreach (object row in (IEnumerable)source.Value)
 				{
 					PropertyDescriptorCollection properties = TypeDescriptor.GetProperties(row);
 					lines.Add("  " + string.Join("  ", fields.Select(field => field.Name + "=" + properties[field.DataField]?.GetValue(row))));
