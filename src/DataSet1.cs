@@ -7,7 +7,6 @@ namespace JALROTEC
 	{
 		public DataSet1()
 		{
-			this.DataSetName = "DataSet1";
 			this.AddTable("DataTable1", "基礎幅", "基礎長", "基礎深度", "常時接地圧", "地震時接地圧", "改良強度", "改良厚");
 			this.AddTable("DataTable2", "No", "土質", "深度", "層厚", "N値", "γ", "C", "φ", "Column9");
 			this.AddTable("DataTable3", "孔口標高", "設計GL標高");

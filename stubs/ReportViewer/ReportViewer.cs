@@ -13,7 +13,7 @@ using System.Xml.Linq;
 
 namespace Microsoft.Reporting.WinForms
 {
-	public enum DisplayMode { Normal, PrintLayout }
+	public enum DisplayMode { PrintLayout }
 
 	public sealed class ReportDataSource
 	{
