@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Microsoft.VisualBasic;
 using System.Data;
 using System.Drawing;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 using Microsoft.Reporting.WinForms;
@@ -69,8 +68,8 @@ namespace JALROTEC
 			do
 			{
 				newRow = this.DataSet1.DataTable5.NewRow();
-				newRow["照査項目"] = RuntimeHelpers.GetObjectValue(TOP画面.Instance.DataSet1.DataTable5.Rows[i]["照査項目"]);
-				newRow["荷重ケース"] = RuntimeHelpers.GetObjectValue(TOP画面.Instance.DataSet1.DataTable5.Rows[i]["荷重ケース"]);
+				newRow["照査項目"] = TOP画面.Instance.DataSet1.DataTable5.Rows[i]["照査項目"];
+				newRow["荷重ケース"] = TOP画面.Instance.DataSet1.DataTable5.Rows[i]["荷重ケース"];
 				newRow["安全率"] = TOP画面.Instance.DataSet1.DataTable5.Rows[i]["安全率"].ToString();
 				this.DataSet1.DataTable5.Rows.Add(newRow);
 				i = checked(i + 1);
@@ -115,7 +114,7 @@ namespace JALROTEC
 			do
 			{
 				newRow = this.DataSet1.DT支持力度1.NewRow();
-				newRow["荷重ケース"] = RuntimeHelpers.GetObjectValue(TOP画面.Instance.DataSet1.DT支持力度1.Rows[i]["荷重ケース"]);
+				newRow["荷重ケース"] = TOP画面.Instance.DataSet1.DT支持力度1.Rows[i]["荷重ケース"];
 				newRow["B"] = Convert.ToDecimal(TOP画面.Instance.DataSet1.DT支持力度1.Rows[i]["B"]).ToString("0.000");
 				newRow["L"] = Convert.ToDecimal(TOP画面.Instance.DataSet1.DT支持力度1.Rows[i]["L"]).ToString("0.000");
 				newRow["H"] = Convert.ToDecimal(TOP画面.Instance.DataSet1.DT支持力度1.Rows[i]["H"]).ToString("0.000");
@@ -176,7 +175,7 @@ namespace JALROTEC
 			do
 			{
 				newRow = this.DataSet1.DT支持力度3.NewRow();
-				newRow["荷重ケース"] = RuntimeHelpers.GetObjectValue(TOP画面.Instance.DataSet1.DT支持力度3.Rows[i]["荷重ケース"]);
+				newRow["荷重ケース"] = TOP画面.Instance.DataSet1.DT支持力度3.Rows[i]["荷重ケース"];
 				newRow["qd"] = Convert.ToDecimal(TOP画面.Instance.DataSet1.DT支持力度3.Rows[i]["qd"]).ToString("0.0");
 				newRow["Fs"] = Convert.ToDecimal(TOP画面.Instance.DataSet1.DT支持力度3.Rows[i]["Fs"]).ToString("0.00");
 				newRow["qa"] = Convert.ToDecimal(TOP画面.Instance.DataSet1.DT支持力度3.Rows[i]["qa"]).ToString("0.0");
@@ -191,10 +190,10 @@ namespace JALROTEC
 			do
 			{
 				newRow = this.DataSet1.DT支持力度4.NewRow();
-				newRow["荷重ケース"] = RuntimeHelpers.GetObjectValue(TOP画面.Instance.DataSet1.DT支持力度4.Rows[i]["荷重ケース"]);
+				newRow["荷重ケース"] = TOP画面.Instance.DataSet1.DT支持力度4.Rows[i]["荷重ケース"];
 				newRow["qq"] = Convert.ToDecimal(TOP画面.Instance.DataSet1.DT支持力度4.Rows[i]["qq"]).ToString("0.0");
 				newRow["qa"] = Convert.ToDecimal(TOP画面.Instance.DataSet1.DT支持力度4.Rows[i]["qa"]).ToString("0.0");
-				newRow["判定"] = RuntimeHelpers.GetObjectValue(TOP画面.Instance.DataSet1.DT支持力度4.Rows[i]["判定"]);
+				newRow["判定"] = TOP画面.Instance.DataSet1.DT支持力度4.Rows[i]["判定"];
 				newRow["比率"] = Convert.ToDecimal(TOP画面.Instance.DataSet1.DT支持力度4.Rows[i]["比率"]).ToString("0.0 %");
 				this.DataSet1.DT支持力度4.Rows.Add(newRow);
 				i = checked(i + 1);
@@ -207,7 +206,7 @@ namespace JALROTEC
 			do
 			{
 				newRow = this.DataSet1.DT圧縮応力度1.NewRow();
-				newRow["荷重ケース"] = RuntimeHelpers.GetObjectValue(TOP画面.Instance.DataSet1.DT圧縮応力度1.Rows[i]["荷重ケース"]);
+				newRow["荷重ケース"] = TOP画面.Instance.DataSet1.DT圧縮応力度1.Rows[i]["荷重ケース"];
 				newRow["Fc"] = Convert.ToDecimal(TOP画面.Instance.DataSet1.DT圧縮応力度1.Rows[i]["Fc"]).ToString("0.0");
 				newRow["Fs"] = Convert.ToDecimal(TOP画面.Instance.DataSet1.DT圧縮応力度1.Rows[i]["Fs"]).ToString("0.00");
 				newRow["qa"] = Convert.ToDecimal(TOP画面.Instance.DataSet1.DT圧縮応力度1.Rows[i]["qa"]).ToString("0.0");
@@ -222,10 +221,10 @@ namespace JALROTEC
 			do
 			{
 				newRow = this.DataSet1.DT圧縮応力度2.NewRow();
-				newRow["荷重ケース"] = RuntimeHelpers.GetObjectValue(TOP画面.Instance.DataSet1.DT圧縮応力度2.Rows[i]["荷重ケース"]);
+				newRow["荷重ケース"] = TOP画面.Instance.DataSet1.DT圧縮応力度2.Rows[i]["荷重ケース"];
 				newRow["qq"] = Convert.ToDecimal(TOP画面.Instance.DataSet1.DT圧縮応力度2.Rows[i]["qq"]).ToString("0.0");
 				newRow["qa"] = Convert.ToDecimal(TOP画面.Instance.DataSet1.DT圧縮応力度2.Rows[i]["qa"]).ToString("0.0");
-				newRow["判定"] = RuntimeHelpers.GetObjectValue(TOP画面.Instance.DataSet1.DT圧縮応力度2.Rows[i]["判定"]);
+				newRow["判定"] = TOP画面.Instance.DataSet1.DT圧縮応力度2.Rows[i]["判定"];
 				newRow["比率"] = Convert.ToDecimal(TOP画面.Instance.DataSet1.DT圧縮応力度2.Rows[i]["比率"]).ToString("0.0 %");
 				this.DataSet1.DT圧縮応力度2.Rows.Add(newRow);
 				i = checked(i + 1);
@@ -279,7 +278,7 @@ namespace JALROTEC
 			do
 			{
 				newRow = this.DataSet1.DTパンチング2.NewRow();
-				newRow["荷重ケース"] = RuntimeHelpers.GetObjectValue(TOP画面.Instance.DataSet1.DTパンチング2.Rows[i]["荷重ケース"]);
+				newRow["荷重ケース"] = TOP画面.Instance.DataSet1.DTパンチング2.Rows[i]["荷重ケース"];
 				newRow["qd"] = Convert.ToDecimal(TOP画面.Instance.DataSet1.DTパンチング2.Rows[i]["qd"]).ToString("0.0");
 				newRow["Fs"] = Convert.ToDecimal(TOP画面.Instance.DataSet1.DTパンチング2.Rows[i]["Fs"]).ToString("0.00");
 				newRow["qa"] = Convert.ToDecimal(TOP画面.Instance.DataSet1.DTパンチング2.Rows[i]["qa"]).ToString("0.0");
@@ -294,7 +293,7 @@ namespace JALROTEC
 			do
 			{
 				newRow = this.DataSet1.DTパンチング3.NewRow();
-				newRow["荷重ケース"] = RuntimeHelpers.GetObjectValue(TOP画面.Instance.DataSet1.DTパンチング3.Rows[i]["荷重ケース"]);
+				newRow["荷重ケース"] = TOP画面.Instance.DataSet1.DTパンチング3.Rows[i]["荷重ケース"];
 				newRow["B"] = Convert.ToDecimal(TOP画面.Instance.DataSet1.DTパンチング3.Rows[i]["B"]).ToString("0.000");
 				newRow["L"] = Convert.ToDecimal(TOP画面.Instance.DataSet1.DTパンチング3.Rows[i]["L"]).ToString("0.000");
 				newRow["Fc"] = Convert.ToDecimal(TOP画面.Instance.DataSet1.DTパンチング3.Rows[i]["Fc"]).ToString("0.0");
@@ -314,10 +313,10 @@ namespace JALROTEC
 			do
 			{
 				newRow = this.DataSet1.DTパンチング4.NewRow();
-				newRow["荷重ケース"] = RuntimeHelpers.GetObjectValue(TOP画面.Instance.DataSet1.DTパンチング4.Rows[i]["荷重ケース"]);
+				newRow["荷重ケース"] = TOP画面.Instance.DataSet1.DTパンチング4.Rows[i]["荷重ケース"];
 				newRow["qq"] = Convert.ToDecimal(TOP画面.Instance.DataSet1.DTパンチング4.Rows[i]["qq"]).ToString("0.0");
 				newRow["qa"] = Convert.ToDecimal(TOP画面.Instance.DataSet1.DTパンチング4.Rows[i]["qa"]).ToString("0.0");
-				newRow["判定"] = RuntimeHelpers.GetObjectValue(TOP画面.Instance.DataSet1.DTパンチング4.Rows[i]["判定"]);
+				newRow["判定"] = TOP画面.Instance.DataSet1.DTパンチング4.Rows[i]["判定"];
 				newRow["比率"] = Convert.ToDecimal(TOP画面.Instance.DataSet1.DTパンチング4.Rows[i]["比率"]).ToString("0.0 %");
 				this.DataSet1.DTパンチング4.Rows.Add(newRow);
 				i = checked(i + 1);
@@ -340,12 +339,12 @@ namespace JALROTEC
 			do
 			{
 				newRow = this.DataSet1.FC_C曲線.NewRow();
-				newRow["AX"] = RuntimeHelpers.GetObjectValue(TOP画面.Instance.DataSet1.FC_C曲線.Rows[i]["AX"]);
-				newRow["AY"] = RuntimeHelpers.GetObjectValue(TOP画面.Instance.DataSet1.FC_C曲線.Rows[i]["AY"]);
-				newRow["BX"] = RuntimeHelpers.GetObjectValue(TOP画面.Instance.DataSet1.FC_C曲線.Rows[i]["BX"]);
-				newRow["BY"] = RuntimeHelpers.GetObjectValue(TOP画面.Instance.DataSet1.FC_C曲線.Rows[i]["BY"]);
-				newRow["CX"] = RuntimeHelpers.GetObjectValue(TOP画面.Instance.DataSet1.FC_C曲線.Rows[i]["CX"]);
-				newRow["CY"] = RuntimeHelpers.GetObjectValue(TOP画面.Instance.DataSet1.FC_C曲線.Rows[i]["CY"]);
+				newRow["AX"] = TOP画面.Instance.DataSet1.FC_C曲線.Rows[i]["AX"];
+				newRow["AY"] = TOP画面.Instance.DataSet1.FC_C曲線.Rows[i]["AY"];
+				newRow["BX"] = TOP画面.Instance.DataSet1.FC_C曲線.Rows[i]["BX"];
+				newRow["BY"] = TOP画面.Instance.DataSet1.FC_C曲線.Rows[i]["BY"];
+				newRow["CX"] = TOP画面.Instance.DataSet1.FC_C曲線.Rows[i]["CX"];
+				newRow["CY"] = TOP画面.Instance.DataSet1.FC_C曲線.Rows[i]["CY"];
 				this.DataSet1.FC_C曲線.Rows.Add(newRow);
 				i = checked(i + 1);
 			}
