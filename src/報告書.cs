@@ -35,7 +35,7 @@ namespace JALROTEC
 			int i = 0;
 			do
 			{
-				if ((TOP画面.Instance.DataSet1.DataTable2.Rows[i]["深度"].ToString() ?? "") == "")
+				if (TOP画面.Instance.DataSet1.DataTable2.Rows[i]["深度"].ToString() == "")
 				{
 					break;
 				}
@@ -51,7 +51,7 @@ namespace JALROTEC
 				newRow["φ"] = TOP画面.Instance.DataSet1.DataTable2.Rows[i]["φ"].ToString();
 				newRow["Column9"] = TOP画面.Instance.DataSet1.DataTable2.Rows[i]["Column9"].ToString();
 				this.DataSet1.DataTable2.Rows.Add(newRow);
-				i = checked(i + 1);
+				i++;
 			}
 			while (i <= 29);
 
@@ -72,7 +72,7 @@ namespace JALROTEC
 				newRow["荷重ケース"] = TOP画面.Instance.DataSet1.DataTable5.Rows[i]["荷重ケース"];
 				newRow["安全率"] = TOP画面.Instance.DataSet1.DataTable5.Rows[i]["安全率"].ToString();
 				this.DataSet1.DataTable5.Rows.Add(newRow);
-				i = checked(i + 1);
+				i++;
 			}
 			while (i <= 5);
 
@@ -88,7 +88,7 @@ namespace JALROTEC
 				newRow["許容値"] = Convert.ToDecimal(TOP画面.Instance.DataSet1.DT結果一覧.Rows[i]["許容値"]).ToString("0.0");
 				newRow["比率"] = TOP画面.Instance.DataSet1.DT結果一覧.Rows[i]["比率"];
 				this.DataSet1.DT結果一覧.Rows.Add(newRow);
-				i = checked(i + 1);
+				i++;
 			}
 			while (i <= 5);
 
@@ -124,7 +124,7 @@ namespace JALROTEC
 				newRow["qq"] = Convert.ToDecimal(TOP画面.Instance.DataSet1.DT支持力度1.Rows[i]["qq"]).ToString("0.0");
 				newRow["qq2"] = Convert.ToDecimal(TOP画面.Instance.DataSet1.DT支持力度1.Rows[i]["qq2"]).ToString("0.0");
 				this.DataSet1.DT支持力度1.Rows.Add(newRow);
-				i = checked(i + 1);
+				i++;
 			}
 			while (i <= 1);
 
@@ -180,7 +180,7 @@ namespace JALROTEC
 				newRow["Fs"] = Convert.ToDecimal(TOP画面.Instance.DataSet1.DT支持力度3.Rows[i]["Fs"]).ToString("0.00");
 				newRow["qa"] = Convert.ToDecimal(TOP画面.Instance.DataSet1.DT支持力度3.Rows[i]["qa"]).ToString("0.0");
 				this.DataSet1.DT支持力度3.Rows.Add(newRow);
-				i = checked(i + 1);
+				i++;
 			}
 			while (i <= 1);
 
@@ -196,7 +196,7 @@ namespace JALROTEC
 				newRow["判定"] = TOP画面.Instance.DataSet1.DT支持力度4.Rows[i]["判定"];
 				newRow["比率"] = Convert.ToDecimal(TOP画面.Instance.DataSet1.DT支持力度4.Rows[i]["比率"]).ToString("0.0 %");
 				this.DataSet1.DT支持力度4.Rows.Add(newRow);
-				i = checked(i + 1);
+				i++;
 			}
 			while (i <= 1);
 
@@ -211,7 +211,7 @@ namespace JALROTEC
 				newRow["Fs"] = Convert.ToDecimal(TOP画面.Instance.DataSet1.DT圧縮応力度1.Rows[i]["Fs"]).ToString("0.00");
 				newRow["qa"] = Convert.ToDecimal(TOP画面.Instance.DataSet1.DT圧縮応力度1.Rows[i]["qa"]).ToString("0.0");
 				this.DataSet1.DT圧縮応力度1.Rows.Add(newRow);
-				i = checked(i + 1);
+				i++;
 			}
 			while (i <= 1);
 
@@ -227,7 +227,7 @@ namespace JALROTEC
 				newRow["判定"] = TOP画面.Instance.DataSet1.DT圧縮応力度2.Rows[i]["判定"];
 				newRow["比率"] = Convert.ToDecimal(TOP画面.Instance.DataSet1.DT圧縮応力度2.Rows[i]["比率"]).ToString("0.0 %");
 				this.DataSet1.DT圧縮応力度2.Rows.Add(newRow);
-				i = checked(i + 1);
+				i++;
 			}
 			while (i <= 1);
 
@@ -283,7 +283,7 @@ namespace JALROTEC
 				newRow["Fs"] = Convert.ToDecimal(TOP画面.Instance.DataSet1.DTパンチング2.Rows[i]["Fs"]).ToString("0.00");
 				newRow["qa"] = Convert.ToDecimal(TOP画面.Instance.DataSet1.DTパンチング2.Rows[i]["qa"]).ToString("0.0");
 				this.DataSet1.DTパンチング2.Rows.Add(newRow);
-				i = checked(i + 1);
+				i++;
 			}
 			while (i <= 1);
 
@@ -303,7 +303,7 @@ namespace JALROTEC
 				newRow["qa"] = Convert.ToDecimal(TOP画面.Instance.DataSet1.DTパンチング3.Rows[i]["qa"]).ToString("0.0");
 				newRow["qa2"] = Convert.ToDecimal(TOP画面.Instance.DataSet1.DTパンチング3.Rows[i]["qa2"]).ToString("0.0");
 				this.DataSet1.DTパンチング3.Rows.Add(newRow);
-				i = checked(i + 1);
+				i++;
 			}
 			while (i <= 1);
 
@@ -319,7 +319,7 @@ namespace JALROTEC
 				newRow["判定"] = TOP画面.Instance.DataSet1.DTパンチング4.Rows[i]["判定"];
 				newRow["比率"] = Convert.ToDecimal(TOP画面.Instance.DataSet1.DTパンチング4.Rows[i]["比率"]).ToString("0.0 %");
 				this.DataSet1.DTパンチング4.Rows.Add(newRow);
-				i = checked(i + 1);
+				i++;
 			}
 			while (i <= 1);
 
@@ -346,7 +346,7 @@ namespace JALROTEC
 				newRow["CX"] = TOP画面.Instance.DataSet1.FC_C曲線.Rows[i]["CX"];
 				newRow["CY"] = TOP画面.Instance.DataSet1.FC_C曲線.Rows[i]["CY"];
 				this.DataSet1.FC_C曲線.Rows.Add(newRow);
-				i = checked(i + 1);
+				i++;
 			}
 			while (i <= 2);
 
