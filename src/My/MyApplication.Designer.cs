@@ -7,7 +7,7 @@ namespace JALROTEC.My
     internal class MyApplication : global::Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase
     {
         
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(((global::System.Runtime.CompilerServices.MethodImplOptions)((global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.NoOptimization))))]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.NoOptimization)]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         [global::System.STAThreadAttribute()]
         [global::System.Diagnostics.DebuggerHidden()]
@@ -49,11 +49,11 @@ namespace JALROTEC.My
             global::System.Windows.Forms.MessageBox.Show("問題が発生したため、アプリケーションを終了します。\n作業途中であった場合、その情報は失われた可能性があります。", "エラー", global::System.Windows.Forms.MessageBoxButtons.OK, global::System.Windows.Forms.MessageBoxIcon.Hand);
             string CommandLine = "";
             var Args = global::System.Environment.GetCommandLineArgs();
-            for (int i = 1, loopTo = Args.Length - 1; i <= loopTo; i++)
+            for (int i = 1; i < Args.Length; i++)
             {
                 if (i > 1)
                     CommandLine += " ";
-                CommandLine += @""""+Args[i]+@"""";
+                CommandLine += "\"" + Args[i] + "\"";
             }
             
             e.ExitApplication = true;
